@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.ComponentModel;
-using uCOM;
+using uCom;
 
 namespace PSetN
 {

@@ -174,7 +174,7 @@ namespace PSetN
                 if (this.InterfaceSet == UClassCmnConst.C_IF_USB)
                 {
                     usb.Write(cmd);
-                    retStatus = usb.Read(out ret);
+                    retStatus = usb.Read(ref ret);
                     if (retStatus == UClassCmnConst.C_COM_RET_ERR_TIMEOUT)
                     {
                         ret = UClassCmnConst.C_ERR_TIMEOUT_USB;
@@ -187,7 +187,7 @@ namespace PSetN
                 else if (this.InterfaceSet == UClassCmnConst.C_IF_GPIB)
                 {
                     gpib.Write(cmd);
-                    retStatus = gpib.Read(out ret);
+                    retStatus = gpib.Read(ref ret);
                     if (retStatus == UClassCmnConst.C_COM_RET_ERR_TIMEOUT)
                     {
                         ret = UClassCmnConst.C_ERR_TIMEOUT_GPIB;
@@ -205,7 +205,7 @@ namespace PSetN
                     // Ethernet timeout.
                     do
                     {
-                        retStatus = tcpip.Read(out ret);
+                        retStatus = tcpip.Read(ref ret);
                         loopCount++;
                         if (loopCount >= UClassCmnConst.READ_LOOP_ERR_NUMBER)
                         {
@@ -293,19 +293,19 @@ namespace PSetN
 
         public string[] PortDeviceName()
         {
-            // cSerial.PortDeviceName assigns the out argument, so the caller gets that array, not
-            // these 256 slots.
-            string[] port = new string[256];
-            usb.PortDeviceName(out port);
+            // cSerial.PortDeviceName replaces this empty array with the device names; when the
+            // listing fails it stays empty, and null (no COM device found) becomes empty too.
+            string[] port = new string[0];
+            usb.PortDeviceName(ref port);
 
-            return (port);
+            return (port ?? new string[0]);
         }
         public string[] PortName()
         {
-            string[] port = new string[256];
-            usb.PortName(out port);
+            string[] port = new string[0];
+            usb.PortName(ref port);
 
-            return (port);
+            return (port ?? new string[0]);
         }
         #endregion
     }
