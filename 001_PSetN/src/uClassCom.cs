@@ -179,7 +179,7 @@ namespace PSetN
                     {
                         ret = UClassCmnConst.C_ERR_TIMEOUT_USB;
                     }
-                    else if (retStatus == UClassCmnConst.C_COM_RET_ERR)
+                    else if (retStatus == UClassCmnConst.C_COM_RET_ERR || retStatus == UClassCmnConst.C_COM_RET_ERR_READ)
                     {
                         ret = UClassCmnConst.C_ERR_USB_MSG;
                     }
@@ -192,7 +192,7 @@ namespace PSetN
                     {
                         ret = UClassCmnConst.C_ERR_TIMEOUT_GPIB;
                     }
-                    else if (retStatus == UClassCmnConst.C_COM_RET_ERR)
+                    else if (retStatus == UClassCmnConst.C_COM_RET_ERR || retStatus == UClassCmnConst.C_COM_RET_ERR_READ)
                     {
                         ret = UClassCmnConst.C_ERR_GPIB_MSG;
                     }                    
@@ -217,7 +217,7 @@ namespace PSetN
                     {
                         ret = UClassCmnConst.C_ERR_TIMEOUT_ETHERNET;
                     }
-                    else if (retStatus == UClassCmnConst.C_COM_RET_ERR)
+                    else if (retStatus == UClassCmnConst.C_COM_RET_ERR || retStatus == UClassCmnConst.C_COM_RET_ERR_READ)
                     {
                         ret = UClassCmnConst.C_ERR_ETHERNET_MSG;
                     }

@@ -50,18 +50,14 @@ namespace ControllerStandIn
             if (options.ContainsKey("panel")) _panel = options["panel"];
 
             List<Thread> threads = new List<Thread>();
-            if (options.ContainsKey("tcp")) threads.Add(Start(() => Listen(int.Parse(options["tcp"]))));
-            if (options.ContainsKey("gpib")) threads.Add(Start(() => Listen(int.Parse(options["gpib"]))));
+            if (options.ContainsKey("tcp")) threads.Add(Listen(int.Parse(options["tcp"])));
+            if (options.ContainsKey("gpib")) threads.Add(Listen(int.Parse(options["gpib"])));
             if (options.ContainsKey("serial"))
             {
-                string path = options["serial"];
-                threads.Add(Start(() =>
-                {
-                    using (FileStream line = new FileStream(path, FileMode.Open, FileAccess.ReadWrite))
-                    {
-                        Serve(line);
-                    }
-                }));
+                // Separate streams: a read-write FileStream on a tty writes back what it has read.
+                FileStream input = new FileStream(options["serial"], FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+                FileStream output = new FileStream(options["serial"], FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+                threads.Add(Start(() => Serve(input, output)));
             }
             if (threads.Count == 0)
             {
@@ -81,35 +77,38 @@ namespace ControllerStandIn
             return t;
         }
 
-        static void Listen(int port)
+        static Thread Listen(int port)
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
-            while (true)
+            return Start(() =>
             {
-                TcpClient client = listener.AcceptTcpClient();
-                client.NoDelay = true;
-                Start(() =>
+                while (true)
                 {
-                    using (client)
+                    TcpClient client = listener.AcceptTcpClient();
+                    client.NoDelay = true;
+                    Start(() =>
                     {
-                        Serve(client.GetStream());
-                    }
-                });
-            }
+                        using (client)
+                        {
+                            Serve(client.GetStream(), client.GetStream());
+                        }
+                    });
+                }
+            });
         }
 
         /// <summary>
         /// Reads lines ended by CR, LF or CR LF and writes each reply, ended by CR LF, in one piece.
         /// </summary>
-        static void Serve(Stream stream)
+        static void Serve(Stream input, Stream output)
         {
             StringBuilder line = new StringBuilder();
             byte[] buffer = new byte[4096];
             int count;
             try
             {
-                while ((count = stream.Read(buffer, 0, buffer.Length)) > 0)
+                while ((count = input.Read(buffer, 0, buffer.Length)) > 0)
                 {
                     foreach (char c in Encoding.ASCII.GetString(buffer, 0, count))
                     {
@@ -124,8 +123,8 @@ namespace ControllerStandIn
                         if (reply != null)
                         {
                             byte[] bytes = Encoding.ASCII.GetBytes(reply + "\r\n");
-                            stream.Write(bytes, 0, bytes.Length);
-                            stream.Flush();
+                            output.Write(bytes, 0, bytes.Length);
+                            output.Flush();
                         }
                     }
                 }
