@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -21,12 +22,21 @@ namespace PSetN.Tests
     sealed class StandIn : IDisposable
     {
         private readonly Process _process;
-        public readonly int TcpPort = FreePort();
+        public readonly int TcpPort;
         public readonly int GpibPort = FreePort();
+        private static readonly string Dir = Path.GetDirectoryName(typeof(StandIn).Assembly.Location);
 
-        public StandIn(params string[] options)
+        public StandIn(params string[] options) : this(FreePort(), options)
         {
-            string dir = Path.GetDirectoryName(typeof(StandIn).Assembly.Location);
+        }
+
+        /// <summary>
+        /// A stand-in on the given Ethernet port, for example to restart one with other values.
+        /// </summary>
+        public StandIn(int tcpPort, params string[] options)
+        {
+            TcpPort = tcpPort;
+            string dir = Dir;
             _process = Process.Start(new ProcessStartInfo("mono",
                 "\"" + Path.Combine(dir, "ControllerStandIn.exe") + "\" --tcp " + TcpPort + " --gpib " + GpibPort + " " + string.Join(" ", options))
             {
@@ -35,6 +45,17 @@ namespace PSetN.Tests
                 WorkingDirectory = dir,
             });
             Assert.Equal("ready", _process.StandardOutput.ReadLine());
+        }
+
+        /// <summary>
+        /// A data file with the stand-in's values, changed as "KEY=VALUE" says, for --data.
+        /// </summary>
+        public static string Data(params string[] changes)
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllLines(path, File.ReadAllLines(Path.Combine(Dir, "controller.txt"))
+                .Select(line => changes.FirstOrDefault(c => c.Split('=')[0] == line.Split('=')[0]) ?? line));
+            return path;
         }
 
         public static int FreePort()
@@ -72,15 +93,42 @@ namespace PSetN.Tests
     /// </summary>
     sealed class App : IDisposable
     {
-        private readonly Thread _thread;
+        // One UI thread for all the tests: under Mono, WindowsFormsSynchronizationContext posts
+        // (BackgroundWorker progress and completion) to the first thread that used it.
+        private static readonly BlockingCollection<Action> Runs = new BlockingCollection<Action>();
+        private readonly ManualResetEvent _ended = new ManualResetEvent(false);
+        private readonly System.Windows.Forms.Timer _wake;
         public readonly FormMain Main;
+
+        static App()
+        {
+            Thread thread = new Thread(() =>
+            {
+                foreach (Action run in Runs.GetConsumingEnumerable()) run();
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
 
         public App()
         {
-            _thread = new Thread(() => typeof(FormMain).Assembly.EntryPoint.Invoke(null, null));
-            _thread.SetApartmentState(ApartmentState.STA);
-            _thread.Start();
+            Runs.Add(() =>
+            {
+                try
+                {
+                    typeof(FormMain).Assembly.EntryPoint.Invoke(null, null);
+                }
+                finally
+                {
+                    _ended.Set();
+                }
+            });
             Main = (FormMain)WaitFor(f => f is FormMain);
+
+            // Mono's X11 driver can miss the wake-up of a post to the UI thread while another
+            // thread shows a message box; a running timer makes the UI thread look for posts.
+            _wake = On(() => new System.Windows.Forms.Timer { Interval = 100, Enabled = true });
         }
 
         /// <summary>
@@ -128,7 +176,10 @@ namespace PSetN.Tests
         public void Answer(string message, DialogResult answer = DialogResult.OK)
         {
             Form box = WaitFor(f => MessageText(f) == message);
-            box.Invoke((Action)(() => box.DialogResult = answer));
+            // the handler of the message box's button: OkClick, YesClick, NoClick
+            string click = answer == DialogResult.OK ? "OkClick" : answer + "Click";
+            MethodInfo handler = box.GetType().GetMethod(click, BindingFlags.Instance | BindingFlags.NonPublic);
+            box.Invoke((Action)(() => handler.Invoke(box, new object[] { box, EventArgs.Empty })));
         }
 
         public void Click(Form form, string button)
@@ -201,7 +252,7 @@ namespace PSetN.Tests
         /// </summary>
         public bool Ended()
         {
-            return _thread.Join(30000);
+            return _ended.WaitOne(30000);
         }
 
         public void Dispose()
