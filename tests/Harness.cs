@@ -58,6 +58,20 @@ namespace PSetN.Tests
             return path;
         }
 
+        /// <summary>
+        /// The value the stand-in holds under a key, asked over Ethernet.
+        /// </summary>
+        public string Value(string key)
+        {
+            UClassCom com = new UClassCom();
+            com.InterfaceSet = UClassCmnConst.C_IF_ETHERNET;
+            com.Delim = UClassCmnConst.C_DELIM_LF;
+            com.Open();
+            string value = com.WriteRead("/7S5,NR:" + key).Trim();
+            com.Close();
+            return value;
+        }
+
         public static int FreePort()
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
@@ -180,6 +194,22 @@ namespace PSetN.Tests
             string click = answer == DialogResult.OK ? "OkClick" : answer + "Click";
             MethodInfo handler = box.GetType().GetMethod(click, BindingFlags.Instance | BindingFlags.NonPublic);
             box.Invoke((Action)(() => handler.Invoke(box, new object[] { box, EventArgs.Empty })));
+        }
+
+        /// <summary>
+        /// Waits for the file dialog with this title, types the path and presses Open or Save.
+        /// </summary>
+        public void AnswerFile(string title, string path)
+        {
+            Form dialog = WaitFor(f => f.Text == title);
+            object owner = dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+            ComboBox name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+            Button button = (Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+            dialog.Invoke((Action)(() =>
+            {
+                name.Text = path;
+                button.PerformClick();
+            }));
         }
 
         public void Click(Form form, string button)

@@ -838,11 +838,9 @@ namespace PSetN {
                             textBox_ms_flspeed1.Text = tmpText;
                             break;
                         }
-                        // This slot writes to the same box as slot 153, so the value from slot 153
-                        // is overwritten. Keep that in mind before changing either case.
                         case 154: {
                             // 軸2最低速度
-                            textBox_ms_flspeed1.Text = tmpText;
+                            textBox_ms_flspeed2.Text = tmpText;
                             break;
                         }
                         case 155: {
