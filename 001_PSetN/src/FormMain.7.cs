@@ -584,7 +584,7 @@ namespace PSetN
                 }
 
                 // This is reached only when the user declined the axis-2 prompt.
-                StripStatusLabel.Text = PSetN.Properties.Resources.MessageStageSettingActionCancelAxis1;
+                StripStatusLabel.Text = PSetN.Properties.Resources.MessageStageSettingActionCancelAxis2;
 
                 return false;
             }
