@@ -1,11 +1,11 @@
 using System;
-using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 using PSetN;
@@ -107,37 +107,27 @@ namespace PSetN.Tests
     /// </summary>
     sealed class App : IDisposable
     {
-        // One UI thread for all the tests: under Mono, WindowsFormsSynchronizationContext posts
-        // (BackgroundWorker progress and completion) to the first thread that used it.
-        private static readonly BlockingCollection<Action> Runs = new BlockingCollection<Action>();
-        private readonly ManualResetEvent _ended = new ManualResetEvent(false);
+        private readonly Thread _thread;
         private readonly System.Windows.Forms.Timer _wake;
         public readonly FormMain Main;
 
-        static App()
+        /// <param name="before">run on the UI thread before the program starts</param>
+        public App(Action before = null)
         {
-            Thread thread = new Thread(() =>
+            _thread = new Thread(() =>
             {
-                foreach (Action run in Runs.GetConsumingEnumerable()) run();
+                // Mono's WindowsFormsSynchronizationContext posts BackgroundWorker progress and
+                // completion to one static control, made on the first UI thread: point it here.
+                Control marshal = new Control();
+                marshal.CreateControl();
+                RuntimeHelpers.RunClassConstructor(typeof(WindowsFormsSynchronizationContext).TypeHandle);
+                typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, marshal);
+                if (before != null) before();
+                typeof(FormMain).Assembly.EntryPoint.Invoke(null, null);
             });
-            thread.IsBackground = true;
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-        }
-
-        public App()
-        {
-            Runs.Add(() =>
-            {
-                try
-                {
-                    typeof(FormMain).Assembly.EntryPoint.Invoke(null, null);
-                }
-                finally
-                {
-                    _ended.Set();
-                }
-            });
+            _thread.IsBackground = true;
+            _thread.SetApartmentState(ApartmentState.STA);
+            _thread.Start();
             Main = (FormMain)WaitFor(f => f is FormMain);
 
             // Mono's X11 driver can miss the wake-up of a post to the UI thread while another
@@ -214,7 +204,7 @@ namespace PSetN.Tests
 
         public void Click(Form form, string button)
         {
-            form.Invoke((Action)(() => ((Button)form.Controls.Find(button, true)[0]).PerformClick()));
+            form.BeginInvoke((Action)(() => ((Button)form.Controls.Find(button, true)[0]).PerformClick()));
         }
 
         /// <summary>
@@ -282,14 +272,15 @@ namespace PSetN.Tests
         /// </summary>
         public bool Ended()
         {
-            return _ended.WaitOne(30000);
+            return _thread.Join(30000);
         }
 
         public void Dispose()
         {
             try
             {
-                if (!Main.IsDisposed) Post(Main.Close);
+                // Exit rather than Close: Mono validates every box of a closing window.
+                if (!Main.IsDisposed) Post(Application.Exit);
             }
             catch (InvalidOperationException)
             {

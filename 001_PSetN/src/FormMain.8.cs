@@ -46,7 +46,7 @@ namespace PSetN
                 // No:プログラム終了
                 if (result != DialogResult.OK)
                 {
-                    this.Close();
+                    Application.Exit();
                     return;
                 }
 
