@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using PSetN.Properties;
 using Xunit;
@@ -71,8 +73,10 @@ namespace PSetN.Tests
                     app.On(() => app.Get<UClassCom>("UClassCom").InterfaceSet = UClassCmnConst.C_IF_USB);
                     app.Press("btn_prm_read");
                     app.Answer(Resources.MessageNotConctUsb);
-                    app.Answer(string.Empty);
                     app.WaitIdle();
+                    // only the warning: no second box follows it
+                    Thread.Sleep(1000);
+                    Assert.DoesNotContain(Application.OpenForms.Cast<Form>().ToList(), f => App.MessageText(f) != null);
                 }
             }
         }

@@ -211,28 +211,28 @@ namespace PSetN
             bool fMessageView = true;
             MessageBoxIcon msgBoxIcon = MessageBoxIcon.Information;
 
+            // USB接続の場合、COMポートが未設定ならメッセージボックス表示
+            if (UClassCom.InterfaceSet == UClassCmnConst.C_IF_USB && Settings.Default.Comport == string.Empty)
+            {
+                MessageBox.Show(Resources.MessageNotConctUsb, Resources.MessageBoxTitleConnectSet,
+                            MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return UClassCmnConst.C_COM_RET_ERR;
+            }
+
+            //プログレスバーが動作中は無視
+            if (this.bgWorker_ProgressBar.IsBusy)
+            {
+                return UClassCmnConst.C_COM_RET_ERR;
+            }
+
+            //プログラム処理が動作中は無視
+            if (this.bgWorker_program.IsBusy)
+            {
+                return UClassCmnConst.C_COM_RET_ERR;
+            }
+
             try
             {
-                // USB接続の場合、COMポートが未設定ならメッセージボックス表示
-                if (UClassCom.InterfaceSet == UClassCmnConst.C_IF_USB && Settings.Default.Comport == string.Empty)
-                {
-                    MessageBox.Show(Resources.MessageNotConctUsb, Resources.MessageBoxTitleConnectSet,
-                                MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return UClassCmnConst.C_COM_RET_ERR;
-                }
-
-                //プログレスバーが動作中は無視
-                if (this.bgWorker_ProgressBar.IsBusy)
-                {
-                    return UClassCmnConst.C_COM_RET_ERR;
-                }
-
-                //プログラム処理が動作中は無視
-                if (this.bgWorker_program.IsBusy)
-                {
-                    return UClassCmnConst.C_COM_RET_ERR;
-                }
-
                 // InitFlg stays set while the workers run. On every path that does not start them,
                 // it is cleared again in finally.
                 InitFlg = true;
@@ -300,10 +300,8 @@ namespace PSetN
             }
             finally
             {
-                // Every refusal after the USB check, every mode warning and every failure ends
-                // here. Each one closes the link, shows the message and re-enables the buttons.
-                // The three early returns before this try block also pass through finally, so they
-                // show an empty message as well.
+                // Every mode warning and every failure ends here. Each one closes the link,
+                // shows the message and re-enables the buttons.
                 if (!fComOpen)
                 {
                     // メッセージを表示
