@@ -76,6 +76,8 @@ namespace PSetN.Tests
                     Assert.Equal("01.032", lines[163]);
                     app.On(() => app.Get<TextBox>("textBox_FV").Text = "01.031");
                     Assert.Equal(194, ((string)app.Call("save_write_text_add", true)).Split('\n').Length - 1);
+                    app.On(() => app.Get<TextBox>("textBox_FV").Text = "01.034");
+                    Assert.Equal(202, ((string)app.Call("save_write_text_add", true)).Split('\n').Length - 1);
                     app.On(() => app.Get<TextBox>("textBox_FV").Text = "01.032");
 
                     // a file that ends early loads what it has and leaves the rest

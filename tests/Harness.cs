@@ -261,7 +261,8 @@ namespace PSetN.Tests
         {
             for (int i = 0; i < 1200; i++)
             {
-                if (On(() => !Get<System.ComponentModel.BackgroundWorker>("bgWorker_program").IsBusy && Get<Button>("btn_prm_read").Enabled)) return;
+                if (On(() => !Get<System.ComponentModel.BackgroundWorker>("bgWorker_program").IsBusy && !Get<System.ComponentModel.BackgroundWorker>("bgWorker_ProgressBar").IsBusy
+                    && Get<Button>("btn_prm_read").Enabled)) return;
                 Thread.Sleep(100);
             }
             throw new TimeoutException("the program stays busy");

@@ -8,6 +8,11 @@ namespace PSetN.Tests
 {
     public class ReadTests
     {
+        private static string Status(App app)
+        {
+            return app.On(() => app.Get<ToolStripStatusLabel>("StripStatusLabel").Text);
+        }
+
         [Fact]
         public void ConnectShowsTheIdentityAndReadFillsTheTabs()
         {
@@ -61,6 +66,17 @@ namespace PSetN.Tests
                             app.WaitIdle();
                             Assert.Equal("10.000", app.Text("textBox_ax_jogspeed31"));
                         }
+                    }
+
+                    // the link breaks during the read: the error is shown and the buttons come back
+                    using (StandIn broken = new StandIn(port))
+                    {
+                        app.Press("btn_prm_read");
+                        for (int i = 0; i < 100 && Status(app) != Resources.MessageBgpRead; i++) Thread.Sleep(50);
+                        broken.Dispose();
+                        app.Answer(Resources.MessageBgpReadErr);
+                        app.WaitIdle();
+                        Assert.Equal(Resources.MessageBgpReadErr2, Status(app));
                     }
 
                     // nothing listening

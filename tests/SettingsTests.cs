@@ -84,6 +84,7 @@ namespace PSetN.Tests
             using (StandIn standIn = new StandIn())
             {
                 standIn.UseEthernet();
+                Settings.Default.Save();
                 using (App app = App.StartAndRead())
                 {
                     app.Press("toolStripMenuItem1");
@@ -101,10 +102,19 @@ namespace PSetN.Tests
                     for (int i = 0; i < 50 && (string)property.Invoke((Func<string>)(() => part.Text)) != "127"; i++) Thread.Sleep(100);
                     Assert.Equal("127", property.Invoke((Func<string>)(() => part.Text)));
 
-                    property.Invoke((Action)(() => Find<RadioButton>(property, "rBtn_gpib").Checked = true));
+                    // a timeout that is not a number: a warning, and Cancel then keeps the old settings
+                    property.Invoke((Action)(() =>
+                    {
+                        Find<TextBox>(property, "textBox_ethernet_timeout").Text = "abc";
+                        Find<ComboBox>(property, "cmbBox_Delimiter_ethernet").SelectedIndex = 0;
+                        Find<RadioButton>(property, "rBtn_gpib").Checked = true;
+                    }));
+                    app.Click(property, "btn_ok");
+                    app.Answer(Resources.MessagePropertySaveErr);
                     app.Click(property, "btn_cancel");
                     WaitClosed(property);
                     Assert.Equal(UClassCmnConst.C_IF_ETHERNET, Settings.Default.if_set);
+                    Assert.Equal(2, Settings.Default.EthernetDelimiter);
 
                     app.Press("toolStripMenuItem1");
                     property = App.WaitFor(f => f is FormProperty);

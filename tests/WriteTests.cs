@@ -56,6 +56,11 @@ namespace PSetN.Tests
                     axisW[5] = app.Get<string[]>("_fAxisStr")[5];
                     generalW[3] = "9";
                     Assert.Equal(203, app.Call("verify_action"));
+                    generalW[3] = app.Get<string[]>("_fGeneralStr")[3];
+                    generalW[0] = "9";
+                    Assert.Equal(200, app.Call("verify_action"));
+                    axisW[0] = "9";
+                    Assert.Equal(100, app.Call("verify_action"));
 
                     // jog speed 3 of axis 1 lies between jog speed 2 (5.000) and the max speed (20.000)
                     TextBox jog = app.Get<TextBox>("textBox_ax_jogspeed31");

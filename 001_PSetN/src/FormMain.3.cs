@@ -346,9 +346,9 @@ namespace PSetN
                     // mismatch.
                     if (_fAxisStr[i] != _fAxisStrW[i])
                     {
-                        // The loop keeps the index of the first mismatch and stops there. For
-                        // example, a mismatch at index 5 returns 105.
-                        verify_flag = i;
+                        // The loop keeps the first mismatch and stops there. For example, a
+                        // mismatch at index 5 returns 105, and one at index 0 returns 100.
+                        verify_flag = i + 100;
                     }
                     if (verify_flag != 0)
                     {
@@ -360,7 +360,7 @@ namespace PSetN
                 // returned.
                 if (verify_flag != 0)
                 {
-                    return verify_flag + 100;
+                    return verify_flag;
                 }
                 //compare others.
                 if (FvCheckNew(textBox_FV.Text))
@@ -376,7 +376,7 @@ namespace PSetN
                     if (_fGeneralStr[i] != _fGeneralStrW[i])
                     {
                         // A mismatch at general index 3 returns 203.
-                        verify_flag = i;
+                        verify_flag = i + 200;
                     }
                     if (verify_flag != 0)
                     {
@@ -385,7 +385,7 @@ namespace PSetN
                 }
                 if (verify_flag != 0)
                 {
-                    return verify_flag + 200;
+                    return verify_flag;
                 }
             }
             catch

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace PSetN
@@ -627,13 +628,14 @@ namespace PSetN
         /// <returns>true:条件に一致, false:条件に不一致</returns>
         private bool FvCheckNewInvoke(string fv)
         {
-            // Only an exact string match counts. Leading or trailing spaces, a different number of
-            // digits, an empty string or any other version text all return false and select the
-            // older row layout.
+            // The version is compared as a number, so "01.032" and every later version select the
+            // newer row layout. An empty string or text that is not a number returns false.
             bool ret = false;
+            decimal fvValue;
 
             // ファームウェアバージョンが"01.032"以上か？
-            if ((fv == "01.032") || (fv == "01.033"))
+            if (decimal.TryParse(fv, NumberStyles.Number, CultureInfo.InvariantCulture, out fvValue)
+                && fvValue >= decimal.Parse(UClassCmnConst.C_FV_01032, CultureInfo.InvariantCulture))
             {
                 ret = true;
             }

@@ -13,8 +13,8 @@ namespace PSetN {
         /// </summary>
         private void bgWorker_program_DoWork(object sender, DoWorkEventArgs e) {
 
-            // This handler runs on the worker thread but sets StripStatusLabel.Text and shows a
-            // MessageBox directly, not through ReportProgress.
+            // This handler runs on the worker thread, so it sets StripStatusLabel.Text and shows
+            // the MessageBox through Invoke, on the form's thread.
             BackgroundWorker worker = (BackgroundWorker)sender;
             String stEnd = string.Empty;
             String stError = string.Empty;
@@ -45,13 +45,13 @@ namespace PSetN {
                 // 処理開始
                 if (request == UClassCmnConst.C_PRM_Write) {
 
-                    StripStatusLabel.Text = Resources.MessageBgpWrite;
+                    Invoke((MethodInvoker)(() => StripStatusLabel.Text = Resources.MessageBgpWrite));
 
                     // データ書き込み処理
                     prmWrite();
 
                     // ベリファイ
-                    StripStatusLabel.Text = Resources.MessageBgpVeri;
+                    Invoke((MethodInvoker)(() => StripStatusLabel.Text = Resources.MessageBgpVeri));
 
                     // A write is always followed by a read-back. verify_action then compares the
                     // result, and 0 means the values match.
@@ -68,13 +68,14 @@ namespace PSetN {
                         stErrorVerify = Resources.MessageBgpVeriErr;
                     }
                     // Progress 0 tells the ProgressChanged handler to close the connection and
-                    // unlock the controls. It is sent only after the write or read has finished.
+                    // unlock the controls. It is sent after the write or read has finished, or
+                    // from the catch below when it fails.
                     worker.ReportProgress(0);
 
 
                 } else if (request == UClassCmnConst.C_PRM_Read) {
 
-                    StripStatusLabel.Text = Resources.MessageBgpRead;
+                    Invoke((MethodInvoker)(() => StripStatusLabel.Text = Resources.MessageBgpRead));
 
                     // データ読み込み処理
                     prm_read();
@@ -92,8 +93,8 @@ namespace PSetN {
                 }
 
             } catch {
-                // On an exception, progress 0 is never reported, so the connection stays open and
-                // the controls stay locked after the error dialog.
+                // On an exception progress 0 is reported here too, so the connection is closed
+                // and the controls are unlocked.
                 stEnd = stError;
                 if (request == UClassCmnConst.C_PRM_Write) {
                     stErrorVerify = Resources.MessageBgpWriteErr2;
@@ -101,17 +102,21 @@ namespace PSetN {
                     stErrorVerify = Resources.MessageBgpReadErr2;//read Err
 
                 }
+                worker.ReportProgress(0);
 
             } finally {
 
                 // The status text and the dialog are set here for every outcome, whether success,
                 // verify mismatch or exception.
-                StripStatusLabel.Text = stErrorVerify;
+                Invoke((MethodInvoker)(() =>
+                {
+                    StripStatusLabel.Text = stErrorVerify;
 
-                // パラメータ書込み終了
-                MessageBox.Show(stEnd, msgTitle,
-                            MessageBoxButtons.OK,
-                            MessageBoxIcon.Information);
+                    // パラメータ書込み終了
+                    MessageBox.Show(this, stEnd, msgTitle,
+                                MessageBoxButtons.OK,
+                                MessageBoxIcon.Information);
+                }));
             }
 
         }

@@ -450,6 +450,10 @@ namespace PSetN
             }
             catch
             {
+                // 保存前の設定に戻し、保存できなかったことを知らせる
+                Properties.Settings.Default.Reload();
+                MessageBox.Show(Properties.Resources.MessagePropertySaveErr, Properties.Resources.MessageBoxTitleConnectSet,
+                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 

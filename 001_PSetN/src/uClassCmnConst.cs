@@ -125,7 +125,7 @@ namespace PSetN
         internal static readonly int C_PRM_NUM_MA_VER01032 = 23;
         internal static readonly int C_PRM_NUM_MS = 13;
         internal static readonly int C_PRM_NUM = 148;
-        internal static readonly int C_PRM_NUM_VER01032 = 155;
+        internal static readonly int C_PRM_NUM_VER01032 = 156;
 
         /// <summary>
         /// Indexes into R_DEVOFSEL: 0 is FC-110 and so on, up to 5 for SC-110.

@@ -792,6 +792,12 @@ namespace PSetN.Properties {
             }
         }
 
+        internal static string MessagePropertySaveErr {
+            get {
+                return ResourceManager.GetString("MessagePropertySaveErr", resourceCulture);
+            }
+        }
+
         internal static string MessageSave {
             get {
                 return ResourceManager.GetString("MessageSave", resourceCulture);
