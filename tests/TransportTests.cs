@@ -1,8 +1,13 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using PSetN.Properties;
+using uCom;
 using Xunit;
 
 namespace PSetN.Tests
@@ -61,6 +66,62 @@ namespace PSetN.Tests
                 Assert.Equal("12345\r", com.WriteRead(UClassCmnConst.C_CMD_PRM_READ_A + "20"));
                 Assert.Equal(UClassCmnConst.C_COM_RET_OK, com.Close());
             }
+        }
+
+        private static void Send(Stream stream, string text)
+        {
+            byte[] bytes = Encoding.ASCII.GetBytes(text);
+            stream.Write(bytes, 0, bytes.Length);
+            stream.Flush();
+        }
+
+        [Fact]
+        public void ReadsWaitForTheWholeReply()
+        {
+            // USB: a line ending left from an earlier reply, then a reply that comes 300 ms later
+            using (SerialLine line = new SerialLine())
+            using (FileStream device = new FileStream(line.Device, FileMode.Open, FileAccess.Write))
+            {
+                cSerial usb = new cSerial();
+                usb.Port = line.Port;
+                usb.Delim = UClassCmnConst.C_DELIM_CRLF;
+                usb.Timeout = 50;
+                Assert.Equal(UClassCmnConst.C_COM_RET_OK, usb.Open());
+                Send(device, "\r\n");
+                string reply = string.Empty;
+                Task<int> read = Task.Run(() => usb.Read(ref reply));
+                Thread.Sleep(300);
+                Send(device, "10000\r\n");
+                Assert.True(read.Wait(5000));
+                Assert.Equal(UClassCmnConst.C_COM_RET_OK, read.Result);
+                Assert.Equal("10000", reply);
+                usb.Close();
+            }
+
+            // Ethernet: a reply in two pieces, then two replies at once
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            cTcpip tcpip = new cTcpip();
+            tcpip.IpAddr = "127.0.0.1";
+            tcpip.Port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            tcpip.Delim = UClassCmnConst.C_DELIM_CRLF;
+            Assert.Equal(UClassCmnConst.C_COM_RET_OK, tcpip.Open());
+            using (TcpClient peer = listener.AcceptTcpClient())
+            {
+                string reply = string.Empty;
+                Send(peer.GetStream(), "123");
+                Thread.Sleep(200);
+                Assert.Equal(UClassCmnConst.STATUS_RETURN_NONE, tcpip.Read(ref reply));
+                Send(peer.GetStream(), "45\r\nA\r\nB\r\n");
+                Thread.Sleep(200);
+                foreach (string expected in new[] { "12345", "A", "B" })
+                {
+                    Assert.Equal(UClassCmnConst.C_COM_RET_OK, tcpip.Read(ref reply));
+                    Assert.Equal(expected, reply);
+                }
+                tcpip.Close();
+            }
+            listener.Stop();
         }
 
         [Fact]

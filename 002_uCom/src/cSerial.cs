@@ -72,6 +72,9 @@ namespace uCom
         /// <summary>Readメソッドのウエイト時間初期化の約束値</summary>
         protected internal const Int32 INIT_READ_WAIT = 0;
 
+        /// <summary>Readメソッドのポーリング間隔(1タイムアウト単位、ms)</summary>
+        protected internal const Int32 READ_POLL_WAIT = 20;
+
         /// <summary>左括弧文字約束値</summary>
         protected internal const Char LEFT_PARENTHESIS = '(';
 
@@ -204,8 +207,8 @@ namespace uCom
         /// </summary>
         public Int32 Timeout
         {
-            // This is a loop count, not milliseconds: Read polls ReadExisting up to this many
-            // times, so 1000 means 1000 polls, however long each takes.
+            // This is a loop count: Read polls ReadExisting up to this many times and waits
+            // READ_POLL_WAIT (20 ms) after each poll that finds no delimiter, so 50 is about 1 s.
             get { return _fTimeout; }
             set { _fTimeout = value; }
         }
@@ -387,7 +390,7 @@ namespace uCom
 
                 //データ数とデリミタポジションを初期化
                 Int32 _mReadCnt = 0;
-                // Stays 0 unless a delimiter is found at index 1 or later.
+                // Stays 0 until the delimiter that ends the reply is found.
                 Int32 _mDelimPosition = 0;
 
                 //文字受信ループ
@@ -398,7 +401,9 @@ namespace uCom
                     // ReadExisting returns immediately with whatever is buffered, possibly an
                     // empty string, so each pass is a quick poll and partial replies build up over
                     // several passes.
-                    _mReadStr = _mReadStr + _cReadArrivalStr;
+                    // Line endings left at the front from an earlier reply are dropped, so the
+                    // delimiter found below is the one that ends this reply.
+                    _mReadStr = (_mReadStr + _cReadArrivalStr).TrimStart(_fDelim.ToCharArray());
 
                     //デリミタを探す
                     var _cDelim = _mReadStr.IndexOf(_fDelim);
@@ -406,14 +411,16 @@ namespace uCom
                     //デリミタが見つかったら、ループ終了
                     if (_cDelim > NUMBER_ZERO)
                     {
-                        // Only a delimiter at index 1 or beyond ends the loop; a reply that starts
-                        // with the delimiter (an empty line) keeps polling until the count runs
-                        // out.
+                        // Leading line endings were dropped above, so an empty line keeps polling
+                        // for the reply that follows it, until the count runs out.
                         _mDelimPosition = _cDelim;
                         // Any bytes after the delimiter were already consumed by ReadExisting and
                         // are dropped by the Substring below; they are not kept for the next Read.
                         break;
                     }
+
+                    //次のポーリングまでウエイト
+                    Thread.Sleep(READ_POLL_WAIT);
                 }
 
                 //ウエイト時間が0の場合は、ウエイトは発生しない
@@ -544,7 +551,7 @@ namespace uCom
         public Int32 PortName(ref String[] _mName)
         {
             // The array returned from GetDeviceNames is rewritten in place, so each entry changes
-            // from the full device name to the text between its first "(" and the next ")".
+            // from the full device name to the text between its last "(" and the next ")".
             try
             {
                 //機器名を取得
@@ -563,7 +570,7 @@ namespace uCom
                     foreach (var _cName in _mName)
                     {
                         //COM番号の先頭ポジションを取得
-                        var _mComStartPosition = _cName.IndexOf(LEFT_PARENTHESIS);
+                        var _mComStartPosition = _cName.LastIndexOf(LEFT_PARENTHESIS);
 
                         //COM番号の終端ポジションを取得
                         var _mComEndPosition = _cName.IndexOf(RIGHT_PARENTHESIS, _mComStartPosition);

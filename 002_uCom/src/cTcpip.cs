@@ -327,6 +327,8 @@ namespace uCom
                 // and is reported as RET_ERR.
                 _cStream.WriteTimeout = _fWriteTimeout;
                 _cStream.ReadTimeout = _fReadTimeout;
+                //受信バッファを空にする
+                _cMstr = new MemoryStream();
                 _fPortStatus = true;
                 return RET_OK;
             }
@@ -448,27 +450,30 @@ namespace uCom
                 if (!_fPortStatus) return RET_ERR_READ;
 
                 // Available counts bytes already received; 0 means no reply yet, not an error.
-                if (_cClient.Available > 0)
+                // Bytes kept from an earlier Read are looked at as well.
+                if (_cClient.Available > 0 || _cMstr.Length > NUMBER_ZERO)
                 {
-                    // A new buffer each call means bytes not returned by the previous Read are not
-                    // carried over.
-                    _cMstr = new MemoryStream();
-
                     //受信バッファにデータがある限り
-                    do
+                    while (_cClient.Available > NUMBER_ZERO)
                     {
                         //受信した文字をメモリストリームに書き込み
                         _cMstr.WriteByte(unchecked((Byte)_cStream.ReadByte()));
-                    } while (_cClient.Available > NUMBER_ZERO);
+                    }
 
                     //メモリストリームを文字列に変換
                     String _buf = GetString(CHAR_CODE, _cMstr.ToArray());
 
                     //デリミタの位置を検索
                     _cDpoint = _buf.IndexOf(_fDelim);
-                    // If the delimiter is missing, IndexOf returns -1 and Substring throws, which
-                    // the catch reports as RET_ERR; text after the first delimiter is dropped.
+                    // Without a delimiter the reply is not complete yet: its bytes stay in the
+                    // buffer and the next Read goes on with them.
+                    if (_cDpoint < NUMBER_ZERO) return RET_NONE;
                     _mReadStr = _buf.Substring(NUMBER_ZERO,_cDpoint);
+
+                    //デリミタより後ろは次のReadのために残す
+                    byte[] _rest = GetBytes(CHAR_CODE, _buf.Substring(_cDpoint + _fDelim.Length));
+                    _cMstr = new MemoryStream();
+                    _cMstr.Write(_rest, NUMBER_ZERO, _rest.Length);
 
                     //ウエイト時間が0の場合は、ウエイトは発生しない
                     if (_fReadWait != NUMBER_ZERO)
@@ -481,7 +486,7 @@ namespace uCom
                     // read.
                     return RET_OK;
                 }
-                // RET_NONE means the receive buffer was empty at the moment of the check.
+                // RET_NONE means no whole reply had arrived at the moment of the check.
                 return RET_NONE;
             }
             catch
