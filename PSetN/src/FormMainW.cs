@@ -248,11 +248,10 @@ namespace PSetN
                 if (UClassCom.Check(ref strRet))
                 {
                     int intPos = strRet.IndexOf(",", 0);
-                    int intLength = strRet.Length;
                     // This takes the text between the first comma and the final character of the
                     // reply. For example, "X,PRM\r" gives "PRM", assuming the reply ends in a
                     // single trailing character. A reply with no comma gives a start of 0.
-                    string cmdMode = strRet.Substring(intPos + 1, intLength - (intPos + 2));
+                    string cmdMode = strRet.Substring(intPos + 1, strRet.Length - (intPos + 2));
 
                     if (cmdMode == UClassCmnConst.C_CMD_MODE_INF)
                     {
@@ -271,10 +270,10 @@ namespace PSetN
 
                         //プログレスバー初期化
                         StripProgressBar.Value = 0;
-                        StripProgressBar.Maximum = (int)UClassCmnConst.C_PROGRESS_MAX_PRM_READ;
+                        StripProgressBar.Maximum = UClassCmnConst.C_PROGRESS_MAX_PRM_READ;
                         StripProgressBar.Minimum = 0;
                         BgwLoopNumNow = UClassCmnConst.C_PROGRESS_INIT;
-                        BgwLoopNumMax = (int)UClassCmnConst.C_PROGRESS_MAX_PRM_READ;
+                        BgwLoopNumMax = UClassCmnConst.C_PROGRESS_MAX_PRM_READ;
 
                         //パラメータ読出しバックグラウンドワーカーの起動
                         bgWorker_ProgressBar.WorkerReportsProgress = true;

@@ -26,14 +26,14 @@ namespace PSetN {
             // A request that is neither write nor read leaves every message empty. In that case
             // the finally block shows a blank box and clears the status text.
             int request = (int)e.Argument;
-            if (request == UClassCmnConst.C_PRM_Write) {
+            if (request == UClassCmnConst.C_PRM_WRITE) {
 
                 stError = Resources.MessageBgpWriteErr;
                 stErrorVerify = Resources.MessageBgpWriteVeri;
                 stErrorAction = Resources.MessageBgpWriteAct;
                 msgTitle = Resources.MessageBgpWriteDai;
 
-            } else if (request == UClassCmnConst.C_PRM_Read) {
+            } else if (request == UClassCmnConst.C_PRM_READ) {
 
                 stError = Resources.MessageBgpReadErr;
                 stErrorAction = Resources.MessageBgpReadAct;
@@ -43,7 +43,7 @@ namespace PSetN {
 
             try {
                 // 処理開始
-                if (request == UClassCmnConst.C_PRM_Write) {
+                if (request == UClassCmnConst.C_PRM_WRITE) {
 
                     Invoke((MethodInvoker)(() => StripStatusLabel.Text = Resources.MessageBgpWrite));
 
@@ -73,7 +73,7 @@ namespace PSetN {
                     worker.ReportProgress(0);
 
 
-                } else if (request == UClassCmnConst.C_PRM_Read) {
+                } else if (request == UClassCmnConst.C_PRM_READ) {
 
                     Invoke((MethodInvoker)(() => StripStatusLabel.Text = Resources.MessageBgpRead));
 
@@ -96,9 +96,9 @@ namespace PSetN {
                 // On an exception progress 0 is reported here too, so the connection is closed
                 // and the controls are unlocked.
                 stEnd = stError;
-                if (request == UClassCmnConst.C_PRM_Write) {
+                if (request == UClassCmnConst.C_PRM_WRITE) {
                     stErrorVerify = Resources.MessageBgpWriteErr2;
-                } else if (request == UClassCmnConst.C_PRM_Read) {
+                } else if (request == UClassCmnConst.C_PRM_READ) {
                     stErrorVerify = Resources.MessageBgpReadErr2;//read Err
 
                 }

@@ -146,10 +146,10 @@ namespace PSetN
 
                         //プログレスバー初期化
                         StripProgressBar.Value = 0;
-                        StripProgressBar.Maximum = (int)UClassCmnConst.C_PROGRESS_MAX_PRM_WRITE;
+                        StripProgressBar.Maximum = UClassCmnConst.C_PROGRESS_MAX_PRM_WRITE;
                         StripProgressBar.Minimum = 0;
                         BgwLoopNumNow = UClassCmnConst.C_PROGRESS_INIT;
-                        BgwLoopNumMax = (int)UClassCmnConst.C_PROGRESS_MAX_PRM_WRITE;
+                        BgwLoopNumMax = UClassCmnConst.C_PROGRESS_MAX_PRM_WRITE;
 
                         //パラメータ書込みバックグラウンドワーカーの起動
                         bgWorker_ProgressBar.WorkerReportsProgress = true;

@@ -24,12 +24,12 @@ namespace PSetN
                 // an integer throws FormatException, and an index outside the table throws
                 // IndexOutOfRangeException. Either one leaves the port open and PRMON still
                 // active, because the catch block only rethrows.
-                int nSXspset = int.Parse(this.UClassCom.WriteRead(UClassCmnConst.C_CMD_PRM_READ_MA3));
-                string SXspset = UClassCmnConst.R_USSEL[nSXspset];
+                int nUnitSel1 = int.Parse(this.UClassCom.WriteRead(UClassCmnConst.C_CMD_PRM_READ_MA3));
+                string unitSel1 = UClassCmnConst.R_USSEL[nUnitSel1];
                 // This is the same index lookup as above, but for MA4. Both values are read before
                 // any write, so they reflect the controller's state before this method changes it.
-                int nCmdjogRmsp = int.Parse(this.UClassCom.WriteRead(UClassCmnConst.C_CMD_PRM_READ_MA4));
-                string CmdjogRmsp = UClassCmnConst.R_USSEL[nCmdjogRmsp];
+                int nUnitSel2 = int.Parse(this.UClassCom.WriteRead(UClassCmnConst.C_CMD_PRM_READ_MA4));
+                string unitSel2 = UClassCmnConst.R_USSEL[nUnitSel2];
                 #endregion
 
                 // Master items 11 to 13 are sent in their own session, which is then closed before
@@ -60,45 +60,45 @@ namespace PSetN
                 // the MA4 text goes to the odd numbers next to them. The full axis block below
                 // writes these same numbers again from _fAxisStrW later in this session, so the
                 // order of the two groups decides which value is sent last.
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "72 " + SXspset);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "70 " + SXspset);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "68 " + SXspset);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "66 " + SXspset);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "64 " + SXspset);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "62 " + SXspset);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "60 " + SXspset);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "58 " + SXspset);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "56 " + SXspset);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "54 " + SXspset);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "40 " + SXspset);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "38 " + SXspset);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "36 " + SXspset);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "34 " + SXspset);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "32 " + SXspset);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "24 " + SXspset);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "22 " + SXspset);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "20 " + SXspset);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "72 " + unitSel1);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "70 " + unitSel1);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "68 " + unitSel1);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "66 " + unitSel1);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "64 " + unitSel1);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "62 " + unitSel1);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "60 " + unitSel1);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "58 " + unitSel1);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "56 " + unitSel1);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "54 " + unitSel1);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "40 " + unitSel1);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "38 " + unitSel1);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "36 " + unitSel1);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "34 " + unitSel1);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "32 " + unitSel1);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "24 " + unitSel1);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "22 " + unitSel1);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "20 " + unitSel1);
 
-                // Each odd number here is one above the even number that received SXspset. For
-                // example, 72 gets SXspset and 73 gets CmdjogRmsp.
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "73 " + CmdjogRmsp);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "71 " + CmdjogRmsp);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "69 " + CmdjogRmsp);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "67 " + CmdjogRmsp);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "65 " + CmdjogRmsp);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "63 " + CmdjogRmsp);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "61 " + CmdjogRmsp);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "59 " + CmdjogRmsp);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "57 " + CmdjogRmsp);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "55 " + CmdjogRmsp);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "41 " + CmdjogRmsp);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "39 " + CmdjogRmsp);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "37 " + CmdjogRmsp);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "35 " + CmdjogRmsp);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "33 " + CmdjogRmsp);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "25 " + CmdjogRmsp);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "23 " + CmdjogRmsp);
-                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "21 " + CmdjogRmsp);
+                // Each odd number here is one above the even number that received unitSel1. For
+                // example, 72 gets unitSel1 and 73 gets unitSel2.
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "73 " + unitSel2);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "71 " + unitSel2);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "69 " + unitSel2);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "67 " + unitSel2);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "65 " + unitSel2);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "63 " + unitSel2);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "61 " + unitSel2);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "59 " + unitSel2);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "57 " + unitSel2);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "55 " + unitSel2);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "41 " + unitSel2);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "39 " + unitSel2);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "37 " + unitSel2);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "35 " + unitSel2);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "33 " + unitSel2);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "25 " + unitSel2);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "23 " + unitSel2);
+                this.UClassCom.Write(UClassCmnConst.C_CMD_PRM_WRITE_A + "21 " + unitSel2);
 
                 // The command suffix is a two-digit, zero-padded item number followed by a space.
                 // The array index is always the item number minus one, so "09 " uses

@@ -17,8 +17,8 @@ namespace PSetN {
             int request = (int)e.Argument;
 
             // 処理要求がプログラム転送の場合
-            if (request == UClassCmnConst.C_PRM_Write ||
-                request == UClassCmnConst.C_PRM_Read) {
+            if (request == UClassCmnConst.C_PRM_WRITE ||
+                request == UClassCmnConst.C_PRM_READ) {
                 // The loop resumes from BgwLoopNumNow, so a cancelled run continues from where it
                 // stopped instead of starting over. Each step takes about 10 ms.
                 for (int i = BgwLoopNumNow; i <= BgwLoopNumMax; i++) {

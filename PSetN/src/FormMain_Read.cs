@@ -1020,7 +1020,7 @@ namespace PSetN {
                     // With it, the limit is rounded to the number of decimal places the axis is
                     // set to display.
                     if (!indexFlg) {
-                        DialogResult result = System.Windows.Forms.MessageBox.Show(
+                        System.Windows.Forms.MessageBox.Show(
                                                             Resources.MessageInputCheckOrgValue1 +
                                                             targetNum.ToString() +
                                                             unit +
@@ -1073,7 +1073,7 @@ namespace PSetN {
                                 displayNum = "0.######";
                             }
                         }
-                        DialogResult result = System.Windows.Forms.MessageBox.Show(
+                        System.Windows.Forms.MessageBox.Show(
                                                             Resources.MessageInputCheckOrgValue1 +
                                                             targetNum.ToString(displayNum) +
                                                             unit +

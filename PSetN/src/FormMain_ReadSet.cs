@@ -334,8 +334,6 @@ namespace PSetN
             {
                 int Delim = 0;
 
-                string LabelWorkText = PSetN.Properties.Resources.FileOperationInitProperty;
-
                 // Nothing is changed while the background worker is busy, so communication
                 // settings cannot be replaced in the middle of a transfer.
                 if (bgWorker_program.IsBusy == true)
@@ -423,11 +421,9 @@ namespace PSetN
             // order, for example 2024-01-05_09-03-07_model_SN123 followed by the file extension.
             // Model and serial text are used as entered, so characters not allowed in file names
             // are not removed here.
-            string array = DateTimeWork.Year.ToString("00") + "-" + DateTimeWork.Month.ToString("00") + "-" + DateTimeWork.Day.ToString("00")
+            return DateTimeWork.Year.ToString("00") + "-" + DateTimeWork.Month.ToString("00") + "-" + DateTimeWork.Day.ToString("00")
                          + "_" + DateTimeWork.Hour.ToString("00") + "-" + DateTimeWork.Minute.ToString("00") + "-" + DateTimeWork.Second.ToString("00")
                          + "_" + this.textBox_model.Text + "_" + "SN" + this.textBox_SN.Text + UClassCmnConst.C_SCP_FILE_EXTENSION;
-
-            return array;
         }
 
     }

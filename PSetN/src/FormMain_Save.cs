@@ -413,7 +413,7 @@ namespace PSetN
 					// _fGeneralStr holds 40 entries. Only indexes 1 and 2 are scaled, for axis 1
 					// and axis 2 respectively. Indexes 30 to 32 each expand into four lines, so
 					// this loop writes 49 lines in total.
-					for (int i = 0; i < 40; i++)
+					for (int i = 0; i < UClassCmnConst.C_PRM_NUM_G; i++)
 					{
 						if (i == 1)
 						{
@@ -443,7 +443,7 @@ namespace PSetN
 
 					// _fMaintenanceStr[0] to [21] are written verbatim in stored order. There is
 					// no decimal handling for these values.
-					for (int i = 0; i < 22; i++)
+					for (int i = 0; i < UClassCmnConst.C_PRM_NUM_MA; i++)
 					{
 						sendstring = sendstring + _fMaintenanceStr[i] + UClassCmnConst.C_DELIM_CRLF;
 					}

@@ -174,7 +174,7 @@ namespace PSetN
                     if (FvCheckNew(this.textBox_FV.Text))
                     {
                         //軸番号
-                        cmbBox_ax_axisname1.Text = "1";
+                        cmbBox_ax_axisname1.Text = UClassCmnConst.C_STR_AXIS1;
                         //移動量単位系
                         cmbBox_ax_unitsel1.Text = _fStageList[61][stageSet];
                         //ステージ方向
@@ -250,7 +250,7 @@ namespace PSetN
                     else
                     {
                         //軸番号
-                        cmbBox_ax_axisname1.Text = "1";
+                        cmbBox_ax_axisname1.Text = UClassCmnConst.C_STR_AXIS1;
                         //移動量単位系
                         cmbBox_ax_unitsel1.Text = _fStageList[59][stageSet];
                         //ステージ方向
@@ -434,7 +434,7 @@ namespace PSetN
                     if (FvCheckNew(this.textBox_FV.Text))
                     {
                         //軸番号
-                        cmbBox_ax_axisname2.Text = "2";
+                        cmbBox_ax_axisname2.Text = UClassCmnConst.C_STR_AXIS2;
                         //移動量単位系
                         cmbBox_ax_unitsel2.Text = _fStageList[61][stageSet];
                         //ステージ方向
@@ -510,7 +510,7 @@ namespace PSetN
                     else
                     {
                         //軸番号
-                        cmbBox_ax_axisname2.Text = "2";
+                        cmbBox_ax_axisname2.Text = UClassCmnConst.C_STR_AXIS2;
                         //移動量単位系
                         cmbBox_ax_unitsel2.Text = _fStageList[59][stageSet];
                         //ステージ方向

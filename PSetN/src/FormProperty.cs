@@ -125,7 +125,7 @@ namespace PSetN
             cmbBox_Delimiter_GPIB.Items.Add("LF");
 
             //GPIB-addressを1～30まで設定
-            for (int i = 1; i <= 30; i++)
+            for (int i = 1; i <= UClassCmnConst.C_CNT_INIT_N30; i++)
             {
                 comboBox_GPIB_addr.Items.Add(i.ToString());
             };
@@ -166,20 +166,20 @@ namespace PSetN
             //GPIB-BoardNo
             num_gpib_boardid.Value = Properties.Settings.Default.GPIB_boardid;
             //I/F設定
-            if (Properties.Settings.Default.if_set == 0)
+            if (Properties.Settings.Default.if_set == UClassCmnConst.C_IF_USB)
             {
                 rBtn_usb.Checked = true;
-                this.InterfaceEnableSet(0);
+                this.InterfaceEnableSet(UClassCmnConst.C_IF_USB);
             }
-            else if (Properties.Settings.Default.if_set == 1)
+            else if (Properties.Settings.Default.if_set == UClassCmnConst.C_IF_GPIB)
             {
                 rBtn_gpib.Checked = true;
-                this.InterfaceEnableSet(1);
+                this.InterfaceEnableSet(UClassCmnConst.C_IF_GPIB);
             }
-            else if (Properties.Settings.Default.if_set == 2)
+            else if (Properties.Settings.Default.if_set == UClassCmnConst.C_IF_ETHERNET)
             {
                 rBtn_ethernet.Checked = true;
-                this.InterfaceEnableSet(2);
+                this.InterfaceEnableSet(UClassCmnConst.C_IF_ETHERNET);
             }
             //EthernetのIP-Adress値
             string ethernetAddrWork = Properties.Settings.Default.Ethernet_ipaddr;
@@ -418,15 +418,15 @@ namespace PSetN
                 // 選択された通信方式を保存する
                 if (rBtn_usb.Checked)
                 {
-                    Properties.Settings.Default.if_set = 0;
+                    Properties.Settings.Default.if_set = UClassCmnConst.C_IF_USB;
                 }
                 else if (rBtn_gpib.Checked)
                 {
-                    Properties.Settings.Default.if_set = 1;
+                    Properties.Settings.Default.if_set = UClassCmnConst.C_IF_GPIB;
                 }
                 else if (rBtn_ethernet.Checked)
                 {
-                    Properties.Settings.Default.if_set = 2;
+                    Properties.Settings.Default.if_set = UClassCmnConst.C_IF_ETHERNET;
                 }
 
                 //設定値をプロジェクトに保存
@@ -543,7 +543,7 @@ namespace PSetN
 
                 if (isReturn)
                 {
-                    DialogResult result = MessageBox.Show(
+                    MessageBox.Show(
                         Properties.Resources.MessageInputCheckOrgValue1 + preWork.ToString() + "' " + checkResultStr + Properties.Resources.MessageInputCheckOrgValue2
                         , Properties.Resources.MessageInputCheckOrgValueTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     // isMinReturn is set only in the below-min branch, so the max branch always
@@ -603,7 +603,7 @@ namespace PSetN
         /// <param name="interfaceSet"></param>
         private void InterfaceEnableSet(int interfaceSet)
         {
-            if (interfaceSet == 0)
+            if (interfaceSet == UClassCmnConst.C_IF_USB)
             {
                 //USBの場合
                 cmbBox_com.Enabled = true;
@@ -629,7 +629,7 @@ namespace PSetN
                 label_ethernet_port.ForeColor = Color.Gray;
                 label_ethernet_delim.ForeColor = Color.Gray;
             }
-            else if (interfaceSet == 1)
+            else if (interfaceSet == UClassCmnConst.C_IF_GPIB)
             {
                 //GPIBの場合
                 cmbBox_com.Enabled = false;
@@ -655,7 +655,7 @@ namespace PSetN
                 label_ethernet_port.ForeColor = Color.Gray;
                 label_ethernet_delim.ForeColor = Color.Gray;
             }
-            else if (interfaceSet == 2)
+            else if (interfaceSet == UClassCmnConst.C_IF_ETHERNET)
             {
                 //Ethernetの場合
                 cmbBox_com.Enabled = false;
@@ -699,15 +699,15 @@ namespace PSetN
                 {
                     if (rBtn.Name == "rBtn_usb")
                     {
-                        this.InterfaceEnableSet(0);
+                        this.InterfaceEnableSet(UClassCmnConst.C_IF_USB);
                     }
                     else if (rBtn.Name == "rBtn_ethernet")
                     {
-                        this.InterfaceEnableSet(2);
+                        this.InterfaceEnableSet(UClassCmnConst.C_IF_ETHERNET);
                     }
                     else
                     {
-                        this.InterfaceEnableSet(1);
+                        this.InterfaceEnableSet(UClassCmnConst.C_IF_GPIB);
                     }
                 }
             }

@@ -46,15 +46,6 @@ namespace PSetN
         internal static readonly int C_INT_FILTER_INDEX_FAST = 1;
 
         /// <summary>
-        /// プログレス値
-        /// </summary>
-        internal static readonly int C_PRM_Write = 1;
-        /// <summary>
-        /// Same values as C_PRM_WRITE and C_PRM_READ below; C_TEST takes the next value, 3.
-        /// </summary>
-        internal static readonly int C_PRM_Read = 2;
-
-        /// <summary>
         /// テスト
         /// </summary>
         internal static readonly int C_TEST = 3;

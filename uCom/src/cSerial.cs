@@ -576,11 +576,11 @@ namespace uCom
                         var _mComEndPosition = _cName.IndexOf(RIGHT_PARENTHESIS, _mComStartPosition);
 
                         //括弧内の文字列を取得
-                        var _ParetheticalText = _cName.Substring(_mComStartPosition + NUMBER_ONE,
+                        var _parentheticalText = _cName.Substring(_mComStartPosition + NUMBER_ONE,
                             _mComEndPosition - _mComStartPosition - NUMBER_ONE);
 
                         //機器名称を括弧内の名称に更新
-                        _mName[_mCtMsg] = _ParetheticalText;
+                        _mName[_mCtMsg] = _parentheticalText;
                         // Names come only from GetDeviceNames, which keeps only names matching the
                         // COM pattern, but that does not guarantee parentheses; a name without "("
                         // makes IndexOf return -1 and the method returns RET_ERR.
@@ -603,7 +603,7 @@ namespace uCom
         private String[] GetDeviceNames()
         {
             //ポート文字列用の配列を宣言
-            var _reSults = new ArrayList();
+            var _results = new ArrayList();
 
             //正規表現の期待値を取得
             var _regEx = new Regex(REGEX_TEXT);
@@ -629,10 +629,10 @@ namespace uCom
                 }
 
                 //プロパティ値を文字列型に変換
-                var _manageObies = _mGetPropertyValue.ToString();
+                var _mPropertyText = _mGetPropertyValue.ToString();
 
                 //正規表現の期待値以外は以降の処理は行わない
-                if (!_regEx.IsMatch(_manageObies))
+                if (!_regEx.IsMatch(_mPropertyText))
                 {
                     // The pattern accepts COM1 to COM999 anywhere in the name, so for example "USB
                     // Serial Port (COM3)" is kept.
@@ -640,20 +640,20 @@ namespace uCom
                 }
 
                 //機器名を追加
-                _reSults.Add(_manageObies);
+                _results.Add(_mPropertyText);
             }
 
             //ポート文字列用の配列に数量が生成されている場合
-            if (_reSults.Count > NUMBER_ZERO)
+            if (_results.Count > NUMBER_ZERO)
             {
                 //ポート文字列用の配列を機器の数量で初期化
-                String[] _mDeviceNames = new String[_reSults.Count];
+                String[] _mDeviceNames = new String[_results.Count];
 
                 //配列のカウンタを初期化
                 var _mCounter = 0;
 
                 //機器名のカウンタループ
-                foreach (var _portStr in _reSults)
+                foreach (var _portStr in _results)
                 {
                     //機器名を抜き出し
                     _mDeviceNames[_mCounter++] = _portStr.ToString();

@@ -309,10 +309,10 @@ namespace uCom
                 _cClient = new TcpClient();
                 // The connect runs as a task so the wait below can give up after OpenTimeout
                 // instead of blocking for the system connect timeout.
-                var cValue = _cClient.ConnectAsync(IPAddress.Parse(_fIpAddr), _fPort);
+                var _cConnectTask = _cClient.ConnectAsync(IPAddress.Parse(_fIpAddr), _fPort);
 
                 //Openタイムアウトの時間を経過した場合は、SocketExceptionをスロー
-                if (!cValue.Wait(_fOpenTimeout))
+                if (!_cConnectTask.Wait(_fOpenTimeout))
                 {
                     // Closing the client stops the pending connect before the timeout is reported.
                     _cClient.Close();
@@ -413,7 +413,7 @@ namespace uCom
                 byte[] writebyte = GetBytes(CHAR_CODE, _mWriteStr + _fDelim);
 
                 //ポートにWrite
-                _cStream.Write(writebyte, 0, writebyte.Length);
+                _cStream.Write(writebyte, NUMBER_ZERO, writebyte.Length);
                 // Flush makes the bytes go out before the write wait starts.
                 _cStream.Flush();
 
@@ -451,7 +451,7 @@ namespace uCom
 
                 // Available counts bytes already received; 0 means no reply yet, not an error.
                 // Bytes kept from an earlier Read are looked at as well.
-                if (_cClient.Available > 0 || _cMstr.Length > NUMBER_ZERO)
+                if (_cClient.Available > NUMBER_ZERO || _cMstr.Length > NUMBER_ZERO)
                 {
                     //受信バッファにデータがある限り
                     while (_cClient.Available > NUMBER_ZERO)
@@ -522,9 +522,7 @@ namespace uCom
             sw.Close();
 
             //ストリームをバイト配列に変換
-            byte[] Bytes_Data = ms_Source.ToArray();
-
-            return Bytes_Data;
+            return ms_Source.ToArray();
         }
 
 
