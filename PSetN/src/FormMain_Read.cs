@@ -977,7 +977,6 @@ namespace PSetN {
                 double targetNum = 0;
                 // targetNum is the limit quoted in the warning: the maximum on overflow, the
                 // minimum on underflow.
-                string targetName = string.Empty;
                 string buff = string.Empty;
                 bool moveFlag = false;
                 // movePre is set when the previous value is itself below the minimum. In that
