@@ -29,7 +29,7 @@ namespace PSetN
 		/// </summary>
 		public int BgwLoopNumNow { get; set; }
 		/// <summary>
-		/// The name of the settings file. It is an empty string until a name is assigned.
+		/// The parameter file (.scp) last opened or saved. It is an empty string until a name is assigned.
 		/// </summary>
 		public string FileName { get; set; }
 		/// <summary>
